@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class PlayPopupOpener : PopupOpener
+{
+	public int starsObtained;
+
+	public override void OpenPopup ()
+	{
+		
+	}
+}

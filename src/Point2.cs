@@ -1,0 +1,20 @@
+using UnityEngine;
+
+/// <summary>
+/// Adds 85 diamonds once, on this component's first Update.
+/// </summary>
+public class Point2 : MonoBehaviour {
+	private bool Diamond;                                                           // Diamond condition
+	void Start () {
+		Diamond = true;                                                             // Diamond start == true
+	}
+	
+	void Update () {
+		if (Diamond == true)                                                        // Diamond  == true  (when collect)
+		{
+			// Example: a balance of 200 becomes 285.
+			PlayerPrefs.SetInt("Diamond", PlayerPrefs.GetInt("Diamond")+85);        // add 85 diamond
+			Diamond = false;
+		}
+	}
+}

@@ -45,8 +45,6 @@ public static class Host
         "Arrows[] C_Stars[] Levels[] Lev1 Lev2 Lev3 Lev4 Lev5 Lev6 Lev7 Lev8 Lev9 Lev10 Lev11 Lev12 Lev13 Lev14"
         ).Split(' '));
 
-    static List<MonoBehaviour> scripts;
-
     public static void Main()
     {
         bool quit = false;
@@ -140,7 +138,10 @@ public static class Host
             Named("LoadingAssets").AddComponent<LoadingAssets>();
             return;
         }
-        scripts = new List<MonoBehaviour>();
+        var scripts = new List<MonoBehaviour>();
+        void Place(string name, params string[] scriptNames) =>
+            scripts.AddRange(scriptNames.Select(script =>
+                (MonoBehaviour)Named(name).AddComponent(Game.GetType(script))));
         foreach (string script in OwnObject)
         {
             Place(script, script);
@@ -192,14 +193,6 @@ public static class Host
         Named("AudioListener1").AddComponent<AudioListener>();
         Named("AudioListener2").AddComponent<AudioListener>().enabled = false;
         Named("Sound3").AddComponent<AudioSource>();
-    }
-
-    static void Place(string name, params string[] scriptNames)
-    {
-        foreach (string script in scriptNames)
-        {
-            scripts.Add((MonoBehaviour)Named(name).AddComponent(Game.GetType(script)));
-        }
     }
 
     /// <summary>The scene's value for a script's field of that type and name.</summary>

@@ -1,10 +1,12 @@
 // The start: a console host that does what the Unity player does for this game. It builds the
 // "Loading" and "Environment" scenes in code, runs frames at Application.targetFrameRate, and hands
 // the scripts the commands typed on standard input, one a line:
-//   tap Script.Method        a button tap
-//   enter|stay|exit Script   the bus in that script's trigger, where its object is active
-//   wait SECONDS             runs frames
-//   show                     the active objects' names and the PlayerPrefs
+//   tap Script.Method                 a button tap
+//   enter|stay|exit Script [Object]   the object, the bus when left out, in that script's trigger,
+//                                     where the script's object is active
+//   wait SECONDS                      runs frames
+//   show                              the active objects, texts, components turned off, kinematic
+//                                     bodies, moved objects, engine settings and PlayerPrefs
 //   quit
 using System;
 using System.Collections.Generic;
@@ -78,8 +80,26 @@ public static class Host
         string command = words.FirstOrDefault(), argument = words.Length == 2 ? words[1] : null;
         if (command == "show")
         {
+            var components = PlayerLoop.objects.SelectMany(o => o.GetComponents<Component>()).ToList();
             Console.WriteLine("active: " +
                 string.Join(" ", PlayerLoop.objects.Where(o => o.activeSelf).Select(o => o.name)));
+            Console.WriteLine("texts: " +
+                string.Join(" ", components.OfType<Text>().Select(t => $"{t.gameObject.name}={t.text}")));
+            Console.WriteLine("off: " + string.Join(" ", components
+                .Where(c => c is Behaviour { enabled: false } or Collider { enabled: false }
+                    or MeshRenderer { enabled: false })
+                .Select(c => $"{c.gameObject.name}.{c.GetType().Name}")));
+            Console.WriteLine("kinematic: " + string.Join(" ",
+                components.OfType<Rigidbody>().Where(r => r.isKinematic).Select(r => r.gameObject.name)));
+            Console.WriteLine("moved: " + string.Join(" ", PlayerLoop.objects
+                .Select(o => (o.name, at: Numbers(o.transform.position),
+                    turned: Numbers(o.transform.localEulerAngles)))
+                .Where(o => o.at != null || o.turned != null)
+                .Select(o => $"{o.name} {o.at ?? "0,0,0"}" + (o.turned != null ? " turned " + o.turned : ""))));
+            Console.WriteLine(FormattableString.Invariant($"engine: timeScale={Time.timeScale} ") +
+                $"AudioListener.pause={AudioListener.pause} " +
+                $"useAccelerometerForSteering={RCC_Settings.instance.useAccelerometerForSteering} " +
+                $"useSteeringWheelForSteering={RCC_Settings.instance.useSteeringWheelForSteering}");
             Console.WriteLine("prefs: " +
                 string.Join(" ", PlayerPrefs.all.OrderBy(p => p.Key).Select(p => $"{p.Key}={p.Value}")));
         }
@@ -98,10 +118,14 @@ public static class Host
                 ?? throw new ArgumentException($"{script} has no {button}");
             method.Invoke(target, BindingFlags.DoNotWrapExceptions, null, null, null);
         }
-        else if (command is "enter" or "stay" or "exit" && argument != null)
+        else if (command is "enter" or "stay" or "exit" && words.Length is 2 or 3)
         {
-            Find(argument, true).gameObject.SendMessage("OnTrigger" + char.ToUpper(command[0]) + command[1..],
-                Named("Bus").GetComponent<Collider>());
+            GameObject trigger = Find(words[1], true).gameObject, other = words.Length == 3
+                ? PlayerLoop.objects.FirstOrDefault(o => o.name == words[2])
+                    ?? throw new ArgumentException($"no {words[2]} in the scene")
+                : Named("Bus");
+            trigger.SendMessage("OnTrigger" + char.ToUpper(command[0]) + command[1..],
+                other.GetComponent<Collider>() ?? other.AddComponent<BoxCollider>());
         }
         else if (command != null)
         {
@@ -112,6 +136,10 @@ public static class Host
     static int FrameRate => Application.targetFrameRate > 0 ? Application.targetFrameRate : 30;
 
     static void Frame() => PlayerLoop.Frame(1f / FrameRate);
+
+    /// <summary>A vector's numbers as the floats print them, or null when all are zero.</summary>
+    static string Numbers(Vector3 v) =>
+        v.x == 0 && v.y == 0 && v.z == 0 ? null : FormattableString.Invariant($"{v.x},{v.y},{v.z}");
 
     static Component Find(string script, bool active) =>
         PlayerLoop.objects.Where(o => o.activeSelf || !active).Select(o => o.GetComponent(script))

@@ -331,7 +331,7 @@ public class SelectLevel : MonoBehaviour
 
         Dictionary<string, object> LevelIndex = new Dictionary<string, object>
 {
-        { "level_index",PlayerPrefs.GetInt("CLevel")}
+        { "level_index",1}
 };
 
         Analytics.CustomEvent(eventName, LevelIndex);
@@ -375,7 +375,7 @@ public class SelectLevel : MonoBehaviour
 
         Dictionary<string, object> LevelIndex = new Dictionary<string, object>
 {
-        { "level_index",PlayerPrefs.GetInt("CLevel")}
+        { "level_index",2}
 };
 
         Analytics.CustomEvent(eventName, LevelIndex);
@@ -407,7 +407,7 @@ public class SelectLevel : MonoBehaviour
 
         Dictionary<string, object> LevelIndex = new Dictionary<string, object>
 {
-        { "level_index",PlayerPrefs.GetInt("CLevel")}
+        { "level_index",3}
 };
 
         // From Level3 onward the click sound plays before the flags are set rather than after.
@@ -440,7 +440,7 @@ public class SelectLevel : MonoBehaviour
 
         Dictionary<string, object> LevelIndex = new Dictionary<string, object>
 {
-        { "level_index",PlayerPrefs.GetInt("CLevel")}
+        { "level_index",4}
 };
 
         Analytics.CustomEvent(eventName, LevelIndex);
@@ -471,7 +471,7 @@ public class SelectLevel : MonoBehaviour
 
         Dictionary<string, object> LevelIndex = new Dictionary<string, object>
 {
-        { "level_index",PlayerPrefs.GetInt("CLevel")}
+        { "level_index",5}
 };
 
         Analytics.CustomEvent(eventName, LevelIndex);
@@ -502,7 +502,7 @@ public class SelectLevel : MonoBehaviour
 
         Dictionary<string, object> LevelIndex = new Dictionary<string, object>
 {
-        { "level_index",PlayerPrefs.GetInt("CLevel")}
+        { "level_index",6}
 };
 
         Analytics.CustomEvent(eventName, LevelIndex);
@@ -533,7 +533,7 @@ public class SelectLevel : MonoBehaviour
 
         Dictionary<string, object> LevelIndex = new Dictionary<string, object>
 {
-        { "level_index",PlayerPrefs.GetInt("CLevel")}
+        { "level_index",7}
 };
 
         Analytics.CustomEvent(eventName, LevelIndex);
@@ -564,7 +564,7 @@ public class SelectLevel : MonoBehaviour
 
         Dictionary<string, object> LevelIndex = new Dictionary<string, object>
 {
-        { "level_index",PlayerPrefs.GetInt("CLevel")}
+        { "level_index",8}
 };
 
         Analytics.CustomEvent(eventName, LevelIndex);
@@ -595,7 +595,7 @@ public class SelectLevel : MonoBehaviour
 
         Dictionary<string, object> LevelIndex = new Dictionary<string, object>
 {
-        { "level_index",PlayerPrefs.GetInt("CLevel")}
+        { "level_index",9}
 };
 
         Analytics.CustomEvent(eventName, LevelIndex);
@@ -626,7 +626,7 @@ public class SelectLevel : MonoBehaviour
 
         Dictionary<string, object> LevelIndex = new Dictionary<string, object>
 {
-        { "level_index",PlayerPrefs.GetInt("CLevel")}
+        { "level_index",10}
 };
 
         Analytics.CustomEvent(eventName, LevelIndex);
@@ -657,7 +657,7 @@ public class SelectLevel : MonoBehaviour
 
         Dictionary<string, object> LevelIndex = new Dictionary<string, object>
 {
-        { "level_index",PlayerPrefs.GetInt("CLevel")}
+        { "level_index",11}
 };
 
         Analytics.CustomEvent(eventName, LevelIndex);
@@ -688,7 +688,7 @@ public class SelectLevel : MonoBehaviour
 
         Dictionary<string, object> LevelIndex = new Dictionary<string, object>
 {
-        { "level_index",PlayerPrefs.GetInt("CLevel")}
+        { "level_index",12}
 };
 
         Analytics.CustomEvent(eventName, LevelIndex);
@@ -719,7 +719,7 @@ public class SelectLevel : MonoBehaviour
 
         Dictionary<string, object> LevelIndex = new Dictionary<string, object>
 {
-        { "level_index",PlayerPrefs.GetInt("CLevel")}
+        { "level_index",13}
 };
 
         Analytics.CustomEvent(eventName, LevelIndex);
@@ -750,7 +750,7 @@ public class SelectLevel : MonoBehaviour
 
         Dictionary<string, object> LevelIndex = new Dictionary<string, object>
 {
-        { "level_index",PlayerPrefs.GetInt("CLevel")}
+        { "level_index",14}
 };
 
         Analytics.CustomEvent(eventName, LevelIndex);

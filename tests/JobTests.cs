@@ -192,9 +192,8 @@ public class JobTests
         Assert.False(Shown("levelpannel"));
         for (int level = 1; level <= 14; level++)
         {
-            int started = Count($"CustomEvent level_start_V11 level_index={Pref("CLevel")}");
             Do($"tap SelectLevel.Level{level}");
-            Assert.Equal(started + 1, Count($"CustomEvent level_start_V11 level_index={Pref("CLevel")}"));
+            Assert.Equal(1, Count($"CustomEvent level_start_V11 level_index={level}"));
             Assert.Equal(new[] { "Level" + level },
                 typeof(ArmyDrop).GetFields().Where(f => (bool)f.GetValue(null)).Select(f => f.Name));
             Assert.True(Shown("LoadingPannel"));

@@ -5,9 +5,8 @@ public class PlayerPref4 : MonoBehaviour {
 	{
 		if( col.gameObject.tag == "Player" )
 		{
-			// Writes the value 1 to Lock5. The unary plus adds nothing, so re-entering the zone
-			// rewrites 1 rather than counting up.
-			PlayerPrefs.SetInt("Lock5", +1);
+			// Writes 1 to Lock5 on each Player entry. The value never grows past 1.
+			PlayerPrefs.SetInt("Lock5", 1);
 		}
 	}
 }

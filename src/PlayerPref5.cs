@@ -6,7 +6,7 @@ public class PlayerPref5 : MonoBehaviour {
 		if( col.gameObject.tag == "Player" )
 		{
 			// Writes 1 to Lock6 on each Player entry. The value never grows past 1.
-			PlayerPrefs.SetInt("Lock6", +1);
+			PlayerPrefs.SetInt("Lock6", 1);
 		}
 	}
 }

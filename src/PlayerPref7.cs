@@ -6,7 +6,7 @@ public class PlayerPref7 : MonoBehaviour {
 		if( col.gameObject.tag == "Player" )
 		{
 			// Writes 1 to Lock8 on each Player entry. The value never grows past 1.
-			PlayerPrefs.SetInt("Lock8", +1);
+			PlayerPrefs.SetInt("Lock8", 1);
 		}
 	}
 }

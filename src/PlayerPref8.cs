@@ -6,7 +6,7 @@ public class PlayerPref8 : MonoBehaviour {
 		if( col.gameObject.tag == "Player" )
 		{
 			// Writes 1 to Lock9 on each Player entry. The value never grows past 1.
-			PlayerPrefs.SetInt("Lock9", +1);
+			PlayerPrefs.SetInt("Lock9", 1);
 		}
 	}
 }

@@ -6,7 +6,7 @@ public class PlayerPref9 : MonoBehaviour {
 		if( col.gameObject.tag == "Player" )
 		{
 			// Writes 1 to Lock10 on each Player entry. The value never grows past 1.
-			PlayerPrefs.SetInt("Lock10", +1);
+			PlayerPrefs.SetInt("Lock10", 1);
 		}
 	}
 

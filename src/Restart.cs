@@ -26,7 +26,7 @@ public class Restart : MonoBehaviour {
 		}
 		// Invoke is queued every frame, so about a second after the flag was last set, T1 clears
 		// it and the panel stops syncing.
-		Invoke("T1",1.00f);
+		Invoke("T1",1f);
 	}
 
 	void T1()

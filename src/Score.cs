@@ -14,6 +14,6 @@ public class Score : MonoBehaviour {
 	void Update () {
 		// Updated every frame, so balance changes made by other scripts show at once. A missing
 		// key shows 0.
-		Score_Check. text = "" + PlayerPrefs. GetInt ("Diamond").ToString ();
+		Score_Check.text = PlayerPrefs.GetInt("Diamond").ToString();
 	}
 }

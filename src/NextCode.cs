@@ -55,12 +55,12 @@ public class NextCode : MonoBehaviour
             GambitAdsManager.Instance.UnityAdmob();
             GambitAdsManager.Instance.ShowLargeAdmobBanner();
 
-            string C_Level = "level_complete_V11";
+            string eventName = "level_complete_V11";
             var parameters = new Dictionary<string, object>();
             // level_index is the CLevel of the level just finished, read before any N handler
             // overwrites it.
             parameters.Add("level_index", PlayerPrefs.GetInt("CLevel"));
-            Analytics.CustomEvent(C_Level, parameters);
+            Analytics.CustomEvent(eventName, parameters);
 
             // Paused here; each N handler resumes audio, and Change_Scene resumes it again before
             // loading.

@@ -329,12 +329,12 @@ public class SelectLevel : MonoBehaviour
         // "level_index" parameter.
         string eventName = "level_start_V11";
 
-        Dictionary<string, object> LevelIndex = new Dictionary<string, object>
+        Dictionary<string, object> parameters = new Dictionary<string, object>
 {
         { "level_index",1}
 };
 
-        Analytics.CustomEvent(eventName, LevelIndex);
+        Analytics.CustomEvent(eventName, parameters);
         // Exactly one ArmyDrop level flag is left true. Every handler must clear all fourteen, or
         // a flag from an earlier choice stays set.
         ArmyDrop.Level1 = true;
@@ -373,12 +373,12 @@ public class SelectLevel : MonoBehaviour
     {
         string eventName = "level_start_V11";
 
-        Dictionary<string, object> LevelIndex = new Dictionary<string, object>
+        Dictionary<string, object> parameters = new Dictionary<string, object>
 {
         { "level_index",2}
 };
 
-        Analytics.CustomEvent(eventName, LevelIndex);
+        Analytics.CustomEvent(eventName, parameters);
         ArmyDrop.Level1 = false;
         ArmyDrop.Level2 = true;
         ArmyDrop.Level3 = false;
@@ -405,14 +405,14 @@ public class SelectLevel : MonoBehaviour
     {
         string eventName = "level_start_V11";
 
-        Dictionary<string, object> LevelIndex = new Dictionary<string, object>
+        Dictionary<string, object> parameters = new Dictionary<string, object>
 {
         { "level_index",3}
 };
 
         // From Level3 onward the click sound plays before the flags are set rather than after.
         // Both happen in the same frame.
-        Analytics.CustomEvent(eventName, LevelIndex);
+        Analytics.CustomEvent(eventName, parameters);
         AudioSource.PlayClipAtPoint(Click, transform.position);
         ArmyDrop.Level1 = false;
         ArmyDrop.Level2 = false;
@@ -438,12 +438,12 @@ public class SelectLevel : MonoBehaviour
     {
         string eventName = "level_start_V11";
 
-        Dictionary<string, object> LevelIndex = new Dictionary<string, object>
+        Dictionary<string, object> parameters = new Dictionary<string, object>
 {
         { "level_index",4}
 };
 
-        Analytics.CustomEvent(eventName, LevelIndex);
+        Analytics.CustomEvent(eventName, parameters);
         AudioSource.PlayClipAtPoint(Click, transform.position);
         ArmyDrop.Level1 = false;
         ArmyDrop.Level2 = false;
@@ -469,12 +469,12 @@ public class SelectLevel : MonoBehaviour
     {
         string eventName = "level_start_V11";
 
-        Dictionary<string, object> LevelIndex = new Dictionary<string, object>
+        Dictionary<string, object> parameters = new Dictionary<string, object>
 {
         { "level_index",5}
 };
 
-        Analytics.CustomEvent(eventName, LevelIndex);
+        Analytics.CustomEvent(eventName, parameters);
         AudioSource.PlayClipAtPoint(Click, transform.position);
         ArmyDrop.Level1 = false;
         ArmyDrop.Level2 = false;
@@ -500,12 +500,12 @@ public class SelectLevel : MonoBehaviour
     {
         string eventName = "level_start_V11";
 
-        Dictionary<string, object> LevelIndex = new Dictionary<string, object>
+        Dictionary<string, object> parameters = new Dictionary<string, object>
 {
         { "level_index",6}
 };
 
-        Analytics.CustomEvent(eventName, LevelIndex);
+        Analytics.CustomEvent(eventName, parameters);
         AudioSource.PlayClipAtPoint(Click, transform.position);
         ArmyDrop.Level1 = false;
         ArmyDrop.Level2 = false;
@@ -531,12 +531,12 @@ public class SelectLevel : MonoBehaviour
     {
         string eventName = "level_start_V11";
 
-        Dictionary<string, object> LevelIndex = new Dictionary<string, object>
+        Dictionary<string, object> parameters = new Dictionary<string, object>
 {
         { "level_index",7}
 };
 
-        Analytics.CustomEvent(eventName, LevelIndex);
+        Analytics.CustomEvent(eventName, parameters);
         AudioSource.PlayClipAtPoint(Click, transform.position);
         ArmyDrop.Level1 = false;
         ArmyDrop.Level2 = false;
@@ -562,12 +562,12 @@ public class SelectLevel : MonoBehaviour
     {
         string eventName = "level_start_V11";
 
-        Dictionary<string, object> LevelIndex = new Dictionary<string, object>
+        Dictionary<string, object> parameters = new Dictionary<string, object>
 {
         { "level_index",8}
 };
 
-        Analytics.CustomEvent(eventName, LevelIndex);
+        Analytics.CustomEvent(eventName, parameters);
         AudioSource.PlayClipAtPoint(Click, transform.position);
         ArmyDrop.Level1 = false;
         ArmyDrop.Level2 = false;
@@ -593,12 +593,12 @@ public class SelectLevel : MonoBehaviour
     {
         string eventName = "level_start_V11";
 
-        Dictionary<string, object> LevelIndex = new Dictionary<string, object>
+        Dictionary<string, object> parameters = new Dictionary<string, object>
 {
         { "level_index",9}
 };
 
-        Analytics.CustomEvent(eventName, LevelIndex);
+        Analytics.CustomEvent(eventName, parameters);
         AudioSource.PlayClipAtPoint(Click, transform.position);
         ArmyDrop.Level1 = false;
         ArmyDrop.Level2 = false;
@@ -624,12 +624,12 @@ public class SelectLevel : MonoBehaviour
     {
         string eventName = "level_start_V11";
 
-        Dictionary<string, object> LevelIndex = new Dictionary<string, object>
+        Dictionary<string, object> parameters = new Dictionary<string, object>
 {
         { "level_index",10}
 };
 
-        Analytics.CustomEvent(eventName, LevelIndex);
+        Analytics.CustomEvent(eventName, parameters);
         AudioSource.PlayClipAtPoint(Click, transform.position);
         ArmyDrop.Level1 = false;
         ArmyDrop.Level2 = false;
@@ -655,12 +655,12 @@ public class SelectLevel : MonoBehaviour
     {
         string eventName = "level_start_V11";
 
-        Dictionary<string, object> LevelIndex = new Dictionary<string, object>
+        Dictionary<string, object> parameters = new Dictionary<string, object>
 {
         { "level_index",11}
 };
 
-        Analytics.CustomEvent(eventName, LevelIndex);
+        Analytics.CustomEvent(eventName, parameters);
         AudioSource.PlayClipAtPoint(Click, transform.position);
         ArmyDrop.Level1 = false;
         ArmyDrop.Level2 = false;
@@ -686,12 +686,12 @@ public class SelectLevel : MonoBehaviour
     {
         string eventName = "level_start_V11";
 
-        Dictionary<string, object> LevelIndex = new Dictionary<string, object>
+        Dictionary<string, object> parameters = new Dictionary<string, object>
 {
         { "level_index",12}
 };
 
-        Analytics.CustomEvent(eventName, LevelIndex);
+        Analytics.CustomEvent(eventName, parameters);
         AudioSource.PlayClipAtPoint(Click, transform.position);
         ArmyDrop.Level1 = false;
         ArmyDrop.Level2 = false;
@@ -717,12 +717,12 @@ public class SelectLevel : MonoBehaviour
     {
         string eventName = "level_start_V11";
 
-        Dictionary<string, object> LevelIndex = new Dictionary<string, object>
+        Dictionary<string, object> parameters = new Dictionary<string, object>
 {
         { "level_index",13}
 };
 
-        Analytics.CustomEvent(eventName, LevelIndex);
+        Analytics.CustomEvent(eventName, parameters);
         AudioSource.PlayClipAtPoint(Click, transform.position);
         ArmyDrop.Level1 = false;
         ArmyDrop.Level2 = false;
@@ -748,12 +748,12 @@ public class SelectLevel : MonoBehaviour
     {
         string eventName = "level_start_V11";
 
-        Dictionary<string, object> LevelIndex = new Dictionary<string, object>
+        Dictionary<string, object> parameters = new Dictionary<string, object>
 {
         { "level_index",14}
 };
 
-        Analytics.CustomEvent(eventName, LevelIndex);
+        Analytics.CustomEvent(eventName, parameters);
         AudioSource.PlayClipAtPoint(Click, transform.position);
         ArmyDrop.Level1 = false;
         ArmyDrop.Level2 = false;

@@ -8,14 +8,14 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// One test for each job of the game, driven through the start's scenes and commands, then the rules
-/// the jobs rest on. PlayerPrefs and statics are shared, so each test begins with a fresh launch.
+/// One test for each thing the game does, driven through the start's scenes and commands, then the
+/// rules those rest on. PlayerPrefs and statics are shared, so each test begins with a fresh launch.
 /// </summary>
-public class JobTests
+public class GameTests
 {
     readonly StringWriter output = new StringWriter();
 
-    public JobTests()
+    public GameTests()
     {
         // What a new process would hold.
         PlayerPrefs.DeleteAll();

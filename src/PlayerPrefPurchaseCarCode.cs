@@ -29,7 +29,7 @@ public class PlayerPrefPurchaseCarCode : MonoBehaviour {
 		{
 			int Diamond = PlayerPrefs.GetInt("Diamond");
 			// Example: a balance of 1200 becomes 1200 - 999 = 201.
-			Diamond -= 999;
+			Diamond -=(999);
 			PlayerPrefs.SetInt("Diamond", Diamond);
 			PlayerPrefs.SetInt("PURCar2",1);
 			// Asks the next Update to hide Buy2 now that PURCar2 is 1.
@@ -51,7 +51,7 @@ public class PlayerPrefPurchaseCarCode : MonoBehaviour {
 		if(PlayerPrefs.GetInt("Diamond") >=1499)
 		{
 			int Diamond = PlayerPrefs.GetInt("Diamond");
-			Diamond -= 1499;
+			Diamond -=(1499);
 			PlayerPrefs.SetInt("Diamond", Diamond);
 			PlayerPrefs.SetInt("PURCar3",1);
 			check_Car_Purchase = true;
@@ -70,7 +70,7 @@ public class PlayerPrefPurchaseCarCode : MonoBehaviour {
 		if(PlayerPrefs.GetInt("Diamond") >=1999)
 		{
 			int Diamond = PlayerPrefs.GetInt("Diamond");
-			Diamond -= 1999;
+			Diamond -=(1999);
 			PlayerPrefs.SetInt("Diamond", Diamond);
 			PlayerPrefs.SetInt("PURCar4",1);
 			check_Car_Purchase = true;
@@ -89,7 +89,7 @@ public class PlayerPrefPurchaseCarCode : MonoBehaviour {
 		if(PlayerPrefs.GetInt("Diamond") >=2499)
 		{
 			int Diamond = PlayerPrefs.GetInt("Diamond");
-			Diamond -= 2499;
+			Diamond -=(2499);
 			PlayerPrefs.SetInt("Diamond", Diamond);
 			PlayerPrefs.SetInt("PURCar5",1);
 			check_Car_Purchase = true;
